@@ -142,6 +142,7 @@ namespace P2Editor
             // The outline depends on Width, Height and the derived Radius, so the clipping region
             // must be rebuilt after every size change.
             Region = GetRegion();
+            base.OnResize(e);
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -151,34 +152,39 @@ namespace P2Editor
 
             // This bitmap only supplies a 0,0,Width,Height rectangle for the gradient. Bitmap
             // throws if Width or Height is 0.
-            var gpx1 = Graphics.FromImage(new Bitmap(Width, Height));
+            using var bmp1 = new Bitmap(Width, Height);
+            using var gpx1 = Graphics.FromImage(bmp1);
 
             // BMF対策用
             gpx.SmoothingMode = SmoothingMode.AntiAlias;
 
             // Vertical mode runs the start colour at the top to the end colour at the bottom
             // across the full control height.
-            var br1 = new LinearGradientBrush(gpx1.VisibleClipBounds, btnon_startcolor, btnon_endcolor, LinearGradientMode.Vertical);
+            using var br1 = new LinearGradientBrush(gpx1.VisibleClipBounds, btnon_startcolor, btnon_endcolor, LinearGradientMode.Vertical);
+            using var path = GetGraphicsPath(true);
             if (this._OnfStatus)
             {
                 // Paint passes use the inset path, so the fill and the one-pixel border stay
                 // inside the region built from the uninset path.
-                gpx.FillPath(br1, GetGraphicsPath(true));
+                gpx.FillPath(br1, path);
             }
 
             if (!this._OnfStatus)
             {
-                gpx.FillPath(new SolidBrush(btnoff_bgcolor), GetGraphicsPath(true));
+                using var offBrush = new SolidBrush(btnoff_bgcolor);
+                gpx.FillPath(offBrush, path);
             }
             if (this.DisplayBorder)
             {
-                gpx.DrawPath(new Pen(new SolidBrush(this.BorderColor)), GetGraphicsPath(true));
+                using var borderPen = new Pen(this.BorderColor);
+                gpx.DrawPath(borderPen, path);
             }
 
             //ボタンの文字ていうか
             if(this.Text != "")
             {
-                var drawing = Graphics.FromImage(new Bitmap(Width,Height));
+                using var bmp2 = new Bitmap(Width,Height);
+                using var drawing = Graphics.FromImage(bmp2);
                 // The first measurement only gives a width limit for the typographic measurement
                 // below, which has no padding. The centring uses that tighter size.
                 SizeF sizeXY = drawing.MeasureString(this.Text, this.Font);
@@ -187,13 +193,13 @@ namespace P2Editor
 
                 // Centring example: a 40-pixel-wide text on a 100-pixel control starts at 50 - 20
                 // = 30.
-                gpx.DrawString(this.Text, this.Font, new SolidBrush(ForeColor),
+                using var textBrush = new SolidBrush(ForeColor);
+                gpx.DrawString(this.Text, this.Font, textBrush,
                         Width / 2 - sizeXY_T.Width / 2,
                         Height / 2 - sizeXY_T.Height / 2);
 
             }
 
-            gpx.Dispose();
         }
 
         /// <summary>
@@ -395,6 +401,7 @@ namespace P2Editor
         protected override void OnResize(EventArgs e)
         {
             Region = GetRegion();
+            base.OnResize(e);
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -405,41 +412,46 @@ namespace P2Editor
 
             // Only used for its bounds, which size the gradient to the control. Width and Height
             // must be at least 1 for Bitmap.
-            var gpx1 = Graphics.FromImage(new Bitmap(Width, Height));
+            using var bmp1 = new Bitmap(Width, Height);
+            using var gpx1 = Graphics.FromImage(bmp1);
 
             // BMF対策用
             gpx.SmoothingMode = SmoothingMode.AntiAlias;
 
-            var br1 = new LinearGradientBrush(gpx1.VisibleClipBounds, btnon_startcolor, btnon_endcolor, LinearGradientMode.Vertical);
+            using var br1 = new LinearGradientBrush(gpx1.VisibleClipBounds, btnon_startcolor, btnon_endcolor, LinearGradientMode.Vertical);
+            using var path = GetGraphicsPath(true);
             if (this._OnfStatus)
             {
-                gpx.FillPath(br1, GetGraphicsPath(true));
+                gpx.FillPath(br1, path);
             }
 
             if (!this._OnfStatus)
             {
-                gpx.FillPath(new SolidBrush(btnoff_bgcolor), GetGraphicsPath(true));
+                using var offBrush = new SolidBrush(btnoff_bgcolor);
+                gpx.FillPath(offBrush, path);
             }
             if (this.DisplayBorder)
             {
-                gpx.DrawPath(new Pen(new SolidBrush(this.BorderColor)), GetGraphicsPath(true));
+                using var borderPen = new Pen(this.BorderColor);
+                gpx.DrawPath(borderPen, path);
             }
 
             //ボタンの文字ていうか
             if (this.Text != "")
             {
-                var drawing = Graphics.FromImage(new Bitmap(Width, Height));
+                using var bmp2 = new Bitmap(Width, Height);
+                using var drawing = Graphics.FromImage(bmp2);
                 SizeF sizeXY = drawing.MeasureString(this.Text, this.Font);
                 SizeF sizeXY_T =
                     drawing.MeasureString(this.Text, this.Font, (int)sizeXY.Width, StringFormat.GenericTypographic);
 
-                gpx.DrawString(this.Text, this.Font, new SolidBrush(ForeColor),
+                using var textBrush = new SolidBrush(ForeColor);
+                gpx.DrawString(this.Text, this.Font, textBrush,
                         Width / 2 - sizeXY_T.Width / 2,
                         Height / 2 - sizeXY_T.Height / 2);
 
             }
 
-            gpx.Dispose();
 
 
         }
@@ -664,44 +676,51 @@ namespace P2Editor
         protected override void OnResize(EventArgs e)
         {
             Region = GetRegion();
+            base.OnResize(e);
         }
 
         protected override void OnPaint(PaintEventArgs e)
         {
             var gpx = e.Graphics;
 
-            var gpx1 = Graphics.FromImage(new Bitmap(Width, Height));
+            using var bmp1 = new Bitmap(Width, Height);
+            using var gpx1 = Graphics.FromImage(bmp1);
 
             // BMF対策用
             gpx.SmoothingMode = SmoothingMode.AntiAlias;
 
             // The gradient uses the settable colours and is rebuilt on every paint, so property
             // changes show after the Refresh in their setters.
-            var br1 = new LinearGradientBrush(gpx1.VisibleClipBounds, this._GradStartColor, this._GradEndColor, LinearGradientMode.Vertical);
+            using var br1 = new LinearGradientBrush(gpx1.VisibleClipBounds, this._GradStartColor, this._GradEndColor, LinearGradientMode.Vertical);
+            using var path = GetGraphicsPath(true);
             if (this._OnfStatus)
             {
-                gpx.FillPath(br1, GetGraphicsPath(true));
+                gpx.FillPath(br1, path);
             }
 
             if (!this._OnfStatus)
             {
                 // The off state uses the settable OffBgColor.
-                gpx.FillPath(new SolidBrush(this._OffBgColor), GetGraphicsPath(true));
+                using var offBrush = new SolidBrush(this._OffBgColor);
+                gpx.FillPath(offBrush, path);
             }
             if (this.DisplayBorder)
             {
-                gpx.DrawPath(new Pen(new SolidBrush(this.BorderColor)), GetGraphicsPath(true));
+                using var borderPen = new Pen(this.BorderColor);
+                gpx.DrawPath(borderPen, path);
             }
 
             //ボタンの文字ていうか
             if (this.Text != "")
             {
-                var drawing = Graphics.FromImage(new Bitmap(Width, Height));
+                using var bmp2 = new Bitmap(Width, Height);
+                using var drawing = Graphics.FromImage(bmp2);
                 SizeF sizeXY = drawing.MeasureString(this.Text, this.Font);
                 SizeF sizeXY_T =
                     drawing.MeasureString(this.Text, this.Font, (int)sizeXY.Width, StringFormat.GenericTypographic);
 
-                gpx.DrawString(this.Text, this.Font, new SolidBrush(ForeColor),
+                using var textBrush = new SolidBrush(ForeColor);
+                gpx.DrawString(this.Text, this.Font, textBrush,
                         Width / 2 - sizeXY_T.Width / 2,
                         Height / 2 - sizeXY_T.Height / 2);
 
@@ -893,43 +912,50 @@ namespace P2Editor
         protected override void OnResize(EventArgs e)
         {
             Region = GetRegion();
+            base.OnResize(e);
         }
 
         protected override void OnPaint(PaintEventArgs e)
         {
             var gpx = e.Graphics;
 
-            var gpx1 = Graphics.FromImage(new Bitmap(Width, Height));
+            using var bmp1 = new Bitmap(Width, Height);
+            using var gpx1 = Graphics.FromImage(bmp1);
 
             // BMF対策用
             gpx.SmoothingMode = SmoothingMode.AntiAlias;
 
             // The gradient covers 0,0,Width,Height from top to bottom.
-            var br1 = new LinearGradientBrush(gpx1.VisibleClipBounds, btnon_startcolor, btnon_endcolor, LinearGradientMode.Vertical);
+            using var br1 = new LinearGradientBrush(gpx1.VisibleClipBounds, btnon_startcolor, btnon_endcolor, LinearGradientMode.Vertical);
+            using var path = GetGraphicsPath(true);
             if (this._OnfStatus)
             {
-                gpx.FillPath(br1, GetGraphicsPath(true));
+                gpx.FillPath(br1, path);
             }
 
             if (!this._OnfStatus)
             {
-                gpx.FillPath(new SolidBrush(btnoff_bgcolor), GetGraphicsPath(true));
+                using var offBrush = new SolidBrush(btnoff_bgcolor);
+                gpx.FillPath(offBrush, path);
             }
             if (this.DisplayBorder)
             {
-                gpx.DrawPath(new Pen(new SolidBrush(this.BorderColor)), GetGraphicsPath(true));
+                using var borderPen = new Pen(this.BorderColor);
+                gpx.DrawPath(borderPen, path);
             }
 
 
             //ボタンの文字ていうか
             if (this.Text != "")
             {
-                var drawing = Graphics.FromImage(new Bitmap(Width, Height));
+                using var bmp2 = new Bitmap(Width, Height);
+                using var drawing = Graphics.FromImage(bmp2);
                 SizeF sizeXY = drawing.MeasureString(this.Text, this.Font);
                 SizeF sizeXY_T =
                     drawing.MeasureString(this.Text, this.Font, (int)sizeXY.Width, StringFormat.GenericTypographic);
 
-                gpx.DrawString(this.Text, this.Font, new SolidBrush(ForeColor),
+                using var textBrush = new SolidBrush(ForeColor);
+                gpx.DrawString(this.Text, this.Font, textBrush,
                         Width / 2 - sizeXY_T.Width / 2,
                         Height / 2 - sizeXY_T.Height / 2);
 

@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -25,6 +26,18 @@ namespace P2Editor.Tests
             return bmp;
         }
 
+        // 描画用の Graphics は呼び出し側のもの: ボタンが描いた後も使えること。
+        static void AssertLeavesGraphicsUsable(Control c)
+        {
+            using (var bmp = new Bitmap(c.Width, c.Height))
+            using (var g = Graphics.FromImage(bmp))
+            {
+                typeof(Control).GetMethod("OnPaint", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(c, new object[] { new PaintEventArgs(g, c.ClientRectangle) });
+                g.FillRectangle(Brushes.Red, 0, 0, 1, 1);
+            }
+        }
+
         static bool Cut(Control c, int x, int y)
         {
             return !c.Region.IsVisible(x, y);
@@ -47,6 +60,7 @@ namespace P2Editor.Tests
             var c = Place(new Custombutton());
             Assert.True(Cut(c, 0, 0));
             Assert.False(Cut(c, 99, 0));
+            AssertLeavesGraphicsUsable(c);
             AssertFills(c, v => c.OnfStatus = v);
         }
 
@@ -56,6 +70,7 @@ namespace P2Editor.Tests
             var c = Place(new Custombutton2());
             Assert.False(Cut(c, 0, 0));
             Assert.True(Cut(c, 99, 0));
+            AssertLeavesGraphicsUsable(c);
             AssertFills(c, v => c.OnfStatus = v);
         }
 
