@@ -19,7 +19,7 @@ namespace P2Editor
         /// </summary>
         public void InitializeLocation()
         {
-            Dialog_TitleLabel.Location = new Point(114, 21); ;
+            Dialog_TitleLabel.Location = new Point(114, 21);
             DialogMessage1.Location = new Point(117, 59);
             DialogMessage2.Location = new Point(117, 79);
             DialogMessage3.Location = new Point(117, 99);
