@@ -62,12 +62,12 @@ namespace P2Editor
                 // The cast to uint lets the doubling fit even at the default int.MaxValue:
                 // 2147483647 * 2 = 4294967294 fits in uint. Any radius too large for the control
                 // therefore lands in the fallback below and does not wrap negative.
-                uint doubleDiameter = (uint)this._Radius * 2;
+                uint diameter = (uint)this._Radius * 2;
                 // If twice the radius exceeds either side, a quarter of the shorter side is used.
                 // With the default radius on a 100x40 control this gives 40 / 4 = 10. A set radius
                 // of 8 on the same control passes, since 16 <= 40, and stays 8.
-                if ((uint)this.Width < doubleDiameter ||
-                (uint)this.Height < doubleDiameter)
+                if ((uint)this.Width < diameter ||
+                (uint)this.Height < diameter)
                     return (Width < Height ? Width : Height) / 4;
 
                 return this._Radius;
@@ -336,9 +336,9 @@ namespace P2Editor
 
                 // Same fallback as Custombutton: an oversize radius becomes a quarter of the
                 // shorter side, for example 10 on a 100x40 control.
-                uint doubleDiameter = (uint)this._Radius * 2;
-                if ((uint)this.Width < doubleDiameter ||
-                (uint)this.Height < doubleDiameter)
+                uint diameter = (uint)this._Radius * 2;
+                if ((uint)this.Width < diameter ||
+                (uint)this.Height < diameter)
                     return (Width < Height ? Width : Height) / 4;
 
                 return this._Radius;
@@ -614,9 +614,9 @@ namespace P2Editor
 
                 // Same clamp as the other variants: a radius too large for either side gives a
                 // quarter of the shorter side.
-                uint doubleDiameter = (uint)this._Radius * 2;
-                if ((uint)this.Width < doubleDiameter ||
-                (uint)this.Height < doubleDiameter)
+                uint diameter = (uint)this._Radius * 2;
+                if ((uint)this.Width < diameter ||
+                (uint)this.Height < diameter)
                     return (Width < Height ? Width : Height) / 4;
 
                 return this._Radius;
@@ -847,9 +847,9 @@ namespace P2Editor
 
                 // The radius clamp is kept only because it decides the branch in GetGraphicsPath.
                 // No arc is drawn from it.
-                uint doubleDiameter = (uint)this._Radius * 2;
-                if ((uint)this.Width < doubleDiameter ||
-                (uint)this.Height < doubleDiameter)
+                uint diameter = (uint)this._Radius * 2;
+                if ((uint)this.Width < diameter ||
+                (uint)this.Height < diameter)
                     return (Width < Height ? Width : Height) / 4;
 
                 return this._Radius;
